@@ -69,7 +69,7 @@ namespace ZoomProject
             // The list is refreshed on the UI thread before it is read. Only the first fixed room
             // is ever started.
             PublicData.GetMeetList();
-            List<FixedMeeting> meetingSource = PublicData.FixedMeetingListSouce;
+            IList<FixedMeeting> meetingSource = PublicData.FixedMeetingListSouce;
             if (meetingSource.Count() == 0)
             {
                 MessageBoxWindow MessageBoxWindow = new MessageBoxWindow("确定", "您没有固定会议室，不能进行此操作！");

@@ -1,4 +1,3 @@
-using ZoomProject.Page;
 using System;
 using System.Text.RegularExpressions;
 using System.Threading;

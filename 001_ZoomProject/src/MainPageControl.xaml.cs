@@ -84,6 +84,13 @@ namespace ZoomProject
                 RadioMeeting.IsChecked = true;
                 // 设置RadioMeeting的IsChecked属性为true
             };
+
+            PersonalContainer.PersonalCenter.LoginOut += () =>
+            {
+                // 个人中心退出登录时回到登录页面
+                if (Animation != null)
+                    Animation();
+            };
         }
     }
 }

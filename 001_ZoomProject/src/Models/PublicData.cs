@@ -54,7 +54,7 @@ namespace ZoomProject.Models
         /// <summary>
         /// 固定会议列表数据
         /// </summary>
-        public static List<FixedMeeting> FixedMeetingListSouce = new List<FixedMeeting>();
+        public static ObservableCollection<FixedMeeting> FixedMeetingListSouce = new ObservableCollection<FixedMeeting>();
 
         /// <summary>
         /// 用户协议链接

@@ -184,13 +184,13 @@ namespace ZoomProject.Tests
         }
 
         [Fact]
-        public void AgreementLinksPointAtPagesTheStandInServes()
+        public async System.Threading.Tasks.Task AgreementLinksPointAtPagesTheStandInServes()
         {
             HttpUtil.getXieyi();
 
             Assert.StartsWith(backend.Url, PublicData.AboutmeUrl);
             Assert.StartsWith(backend.Url, PublicData.Goumai);
-            string page = new System.Net.Http.HttpClient().GetStringAsync(PublicData.UserAgreementUrl).Result;
+            string page = await new System.Net.Http.HttpClient().GetStringAsync(PublicData.UserAgreementUrl);
             Assert.Contains("用户协议", page);
         }
     }

@@ -46,6 +46,25 @@ namespace ZoomProject.Tests
         }
 
         [Fact]
+        public void StatusCalledThroughTheStdFunctionRecordReachesTheSubscribers()
+        {
+            var seen = new List<string>();
+            CMeetingServiceDotNetWrap.Instance.onMeetingStatusChanged += (status, result) => seen.Add($"{status}/{result}");
+            // The callable: its table at byte 0, then the binder: the bound handler function, then
+            // the tuple whose handler pointer sits 4 bytes in.
+            byte* node = stackalloc byte[24];
+            int handler;
+            *(delegate*<MeetingEventHandler*, ZOOMSDK.MeetingStatus, int, void>*)(node + 4) = &Module1.jva;
+            *(void**)(node + 12) = &handler;
+            var status = ZOOMSDK.MeetingStatus.MEETING_STATUS_CONNECTING;
+            int code = 3;
+
+            Module1.jyz((std.aps*)node, &status, &code);
+
+            Assert.Equal(new[] { "MEETING_STATUS_CONNECTING/3" }, seen);
+        }
+
+        [Fact]
         public void ActiveSpeakersArriveAsManagedIds()
         {
             uint[] ids = null;

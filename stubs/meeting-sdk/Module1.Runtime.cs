@@ -178,29 +178,25 @@ internal partial class Module1
 	/// <summary>The user ids of a native list; null for a null list.</summary>
 	internal static unsafe uint[] grg(bm* plst)
 	{
-		if (plst == null)
-		{
-			return null;
-		}
-		uint[] ids = new uint[*(int*)plst];
-		for (int i = 0; i < ids.Length; i++)
-		{
-			ids[i] = ((uint*)((nint)plst + 4))[i];
-		}
-		return ids;
+		return NativeIds<uint>(plst, 4);
 	}
 
 	/// <summary>The meeting ids of a native list; null for a null list.</summary>
 	internal static unsafe ulong[] lho(ZOOMSDK.bp* plst)
 	{
+		return NativeIds<ulong>(plst, 8);
+	}
+
+	private static unsafe T[] NativeIds<T>(void* plst, int itemsAt) where T : unmanaged
+	{
 		if (plst == null)
 		{
 			return null;
 		}
-		ulong[] ids = new ulong[*(int*)plst];
+		T[] ids = new T[*(int*)plst];
 		for (int i = 0; i < ids.Length; i++)
 		{
-			ids[i] = ((ulong*)((nint)plst + 8))[i];
+			ids[i] = ((T*)((nint)plst + itemsAt))[i];
 		}
 		return ids;
 	}

@@ -1,7 +1,8 @@
 // Stand-in for the meeting SDK's entry points in its managed wrapper: CZoomSDKeDotNetWrap with
 // Initialize and CleanUp, and the auth, meeting and setting services that the app calls. It answers
 // as the native SDK would, without its engine: Initialize creates the wrapper instances that
-// Module1 forwards events to, SDKAuth reports success through its event (no key is checked), Start
+// Module1 forwards events to, SDKAuth reports through its event whether a key and a secret were given
+// (the vendor's check of them is not rebuilt), Start
 // reports the meeting's status through Module1's handler jva, and ShowSettingDlg answers success.
 using System;
 
@@ -18,6 +19,7 @@ namespace ZOOM_SDK_DOTNET_WRAP
 	public enum AuthResult
 	{
 		AUTHRET_SUCCESS = 0,
+		AUTHRET_KEY_OR_SECRET_EMPTY = 1,
 	}
 
 	public class InitParam
@@ -107,7 +109,8 @@ namespace ZOOM_SDK_DOTNET_WRAP
 
 		public SDKError SDKAuth(AuthParam authParam)
 		{
-			onAuthenticationReturn?.Invoke(AuthResult.AUTHRET_SUCCESS);
+			bool given = !string.IsNullOrEmpty(authParam.appKey) && !string.IsNullOrEmpty(authParam.appSecret);
+			onAuthenticationReturn?.Invoke(given ? AuthResult.AUTHRET_SUCCESS : AuthResult.AUTHRET_KEY_OR_SECRET_EMPTY);
 			return SDKError.SDKERR_SUCCESS;
 		}
 	}

@@ -99,6 +99,10 @@ namespace ZoomProject.Tests
             try
             {
                 SDKOption.SDKAuth();
+                Assert.False(PublicData.IsSDKAuth);
+                Properties.Settings.Default["SdkKey"] = "key";
+                Properties.Settings.Default["SdkSecret"] = "secret";
+                SDKOption.SDKAuth();
                 Assert.True(PublicData.IsSDKAuth);
                 var statuses = new System.Collections.Generic.List<MeetingStatus>();
                 CZoomSDKeDotNetWrap.Instance.GetMeetingServiceWrap().onMeetingStatusChanged += (status, result) => statuses.Add(status);
@@ -111,6 +115,8 @@ namespace ZoomProject.Tests
             {
                 SDKOption.CleanUpSDK();
                 PublicData.IsSDKAuth = false;
+                Properties.Settings.Default["SdkKey"] = "";
+                Properties.Settings.Default["SdkSecret"] = "";
             }
         }
     }

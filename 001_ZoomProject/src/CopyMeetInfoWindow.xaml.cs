@@ -96,8 +96,9 @@ namespace ZoomProject
             }
 
             // Shows the shared modal overlay on the main window. Both close paths collapse it
-            // again after Close.
+            // again after Close, and so does the system's close command.
             PublicData.ModalDockPanel.Visibility = Visibility.Visible;
+            this.Closed += (s1, e1) => PublicData.ModalDockPanel.Visibility = Visibility.Collapsed;
 
             this.ButClose.Click += delegate (object s1, RoutedEventArgs e1)
             {

@@ -95,9 +95,9 @@ namespace ZoomProject
                     {
 
                         JToken result = res["data"];
-                        // A missing data object, or vhall set to the string "false", counts as an
-                        // unknown meeting number.
-                        if (result == null || (result["vhall"] != null && result["vhall"].ToString() == "false"))
+                        // A missing data object, or a "vhall" flag of "true" or "True", counts as an
+                        // unknown meeting number, as on the join page.
+                        if (result == null || (result["vhall"] != null && (result["vhall"].ToString() == "true" || result["vhall"].ToString() == "True")))
                         {
                             MessageBoxWindow dMessageBoxWindow = new MessageBoxWindow("确定", "会议号不存在!");
                             dMessageBoxWindow.ShowDialog();

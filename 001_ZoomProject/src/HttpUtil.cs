@@ -16,7 +16,7 @@ namespace ZoomProject
         /// <summary>
         /// 本地版本号，与服务器的版本号比较以提示更新
         /// </summary>
-        public static string versionCode = "1.0.0";
+        public static string versionCode = "1";
 
         private static readonly HttpClient client = new HttpClient();
 

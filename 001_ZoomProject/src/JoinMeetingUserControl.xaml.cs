@@ -200,8 +200,8 @@ namespace ZoomProject
 
         /// <summary>
         /// Clicking a history row fills the nickname and meeting number from that entry; the topic
-        /// is shown but not copied. The length check stops a row with no stored entry from
-        /// throwing.
+        /// is shown but not copied. The length checks stop a row with no stored entry, or an empty
+        /// one such as the one after a trailing ';', from throwing.
         /// </summary>
         private void His0_MouseDown(object sender, MouseButtonEventArgs e)
         {
@@ -213,6 +213,8 @@ namespace ZoomProject
             if (sArray.Length < 1)
                 return;
             string[] s = sArray[0].Split(',');
+            if (s.Length < 3)
+                return;
             MeetUserName.Text = s[0];
             MeetID.Text = s[2];
             his.Visibility = Visibility.Hidden;
@@ -228,6 +230,8 @@ namespace ZoomProject
             if (sArray.Length < 2)
                 return;
             string[] s = sArray[1].Split(',');
+            if (s.Length < 3)
+                return;
             MeetUserName.Text = s[0];
             MeetID.Text = s[2];
             his.Visibility = Visibility.Hidden;
@@ -243,6 +247,8 @@ namespace ZoomProject
             if (sArray.Length < 3)
                 return;
             string[] s = sArray[2].Split(',');
+            if (s.Length < 3)
+                return;
             MeetUserName.Text = s[0];
             MeetID.Text = s[2];
             his.Visibility = Visibility.Hidden;

@@ -190,9 +190,8 @@ namespace ZoomProject
             if (!AnimationCompleted)
                 return;
             string Phone = TxtPhoneNumber.Text.Trim();
-            // Accepts 11 digits starting with 1, where the second digit is one of 3,4,5,7,8,9. The
-            // commas inside the brackets also match a literal comma.
-            bool isPhone = Regex.IsMatch(Phone, @"^[1][3,4,5,7,8,9][0-9]{9}$");
+            // Accepts 11 digits starting with 1, where the second digit is one of 3,4,5,7,8,9.
+            bool isPhone = Regex.IsMatch(Phone, @"^[1][345789][0-9]{9}$");
             if (isPhone)
             {
                 BtnVerification.IsEnabled = true;

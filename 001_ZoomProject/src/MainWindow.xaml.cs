@@ -154,9 +154,9 @@ namespace ZoomProject
             {
                 if (Jresult["data"]["versionCode"] != null)
                 {
-                    // The versions are compared as text, not as numbers. The prompt appears only
-                    // when the local code differs from the server's and sorts before it.
-                    if (!HttpUtil.versionCode.Equals(Jresult["data"]["versionCode"].ToString()) && HttpUtil.versionCode.CompareTo(Jresult["data"]["versionCode"].ToString()) == -1)
+                    // The version codes are compared as numbers. The prompt appears only when the
+                    // local code is lower than the server's.
+                    if (int.Parse(HttpUtil.versionCode) < int.Parse(Jresult["data"]["versionCode"].ToString()))
                     {
                         // The download address is kept in the static field so it can be read after
                         // the dialog is shown.

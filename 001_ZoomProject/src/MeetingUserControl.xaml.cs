@@ -21,9 +21,10 @@ namespace ZoomProject
             FixedMeet.ItemsSource = PublicData.FixedMeetingListSouce;
             // The grid is kept in a static field so that the static gridHeight can be called
             // without an instance. gridHeight is usable only after a control has loaded, and the
-            // control loaded last wins.
+            // control loaded last wins. A refreshed fixed-meeting list resizes the row again.
             grid1 = grid;
             gridHeight();
+            PublicData.FixedMeetingListSouce.CollectionChanged += (s1, e1) => gridHeight();
         }
         public static Grid grid1;
         public static void gridHeight()

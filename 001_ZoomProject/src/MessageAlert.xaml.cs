@@ -22,21 +22,20 @@ namespace ZoomProject
 
 
         /// <summary>
-        /// The dispatcher runs the delegate on the UI thread, so the five 200 ms sleeps block the
-        /// UI for about one second before the alert closes itself.
+        /// The five 200 ms sleeps run on their own thread, so the alert shows for about one second
+        /// and the dispatcher then closes it on the UI thread.
         /// </summary>
         private void Window_Loaded(object sender, RoutedEventArgs e)
         {
             this.ErrorContent.Content = MessageInfo;
             Thread t = new Thread(new ThreadStart(() =>
             {
+                for (int i = 0; i < 5; ++i)
+                {
+                    Thread.Sleep(200);
+                }
                 Application.Current.Dispatcher.Invoke(new Action(() =>
                 {
-                    for (int i = 0; i < 5; ++i)
-                    {
-                        Thread.Sleep(200);
-                    }
-
                     this.Close();
                 }));
             }));

@@ -30,9 +30,10 @@ namespace ZoomProject
         {
             ErrorContent.Content = MessageInfo;
             BtnOk.Content = btnOKText;
-            // Shows the shared modal overlay on the main window. Every close path must hide it
-            // again.
+            // Shows the shared modal overlay on the main window. Every close path, the system's
+            // close command included, hides it again.
             PublicData.ModalDockPanel.Visibility = Visibility.Visible;
+            this.Closed += (s1, e1) => PublicData.ModalDockPanel.Visibility = Visibility.Hidden;
             ButClose.Click += new RoutedEventHandler(
              (s1, e1) =>
              {

@@ -47,7 +47,7 @@ namespace ZoomProject.Backend
 
     public class BackendStore
     {
-        public const string VersionCode = "1.0.0";
+        public const string VersionCode = "1";
         public const string PersonalType = "个人用户";
         public const string PaidType = "企业用户";
         public static readonly double[] Lengths = { 0.5, 1, 1.5, 2 };

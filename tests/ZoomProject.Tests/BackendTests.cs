@@ -173,6 +173,10 @@ namespace ZoomProject.Tests
             Assert.Equal(room.meetingNum, JObject.Parse(HttpUtil.addRoom(room.meetingNum, "bob"))["data"]["meetingId"].ToString());
             HttpUtil.refresh_token();
             Assert.Equal("企业用户", PublicData.LoginUserInfo.type);
+
+            LogIn();
+            PublicData.GetFixedMeetList();
+            WaitFor(() => PublicData.FixedMeetingListSouce.Count == 0);
         }
 
         [Fact]

@@ -138,10 +138,10 @@ namespace ZoomProject.Models
                         {
                             // 解析成功
                             List<FixedMeeting> li = JsonConvert.DeserializeObject<List<FixedMeeting>>(r["data"].ToString());
-                            if (li != null && li.Count > 0)
+                            if (li != null)
                             {
-                                // Cleared only once a non-empty list has arrived, so a failed,
-                                // empty or non-200 response keeps the previous fixed meetings.
+                                // Cleared once a list has arrived, even an empty one; a failed or
+                                // non-200 response keeps the previous fixed meetings.
                                 FixedMeetingListSouce.Clear();
                                 li.ForEach(s => FixedMeetingListSouce.Add(s));
                             }

@@ -95,9 +95,9 @@ namespace ZoomProject
                     {
 
                         JToken result = res["data"];
-                        // A missing data object, or a "vhall" flag of "true" or "True", counts as an
-                        // unknown meeting number, as on the join page.
-                        if (result == null || (result["vhall"] != null && (result["vhall"].ToString() == "true" || result["vhall"].ToString() == "True")))
+                        // A missing or null data object, or a "vhall" flag of "true" or "True",
+                        // counts as an unknown meeting number, as on the join page.
+                        if (result == null || result.Type == JTokenType.Null || (result["vhall"] != null && (result["vhall"].ToString() == "true" || result["vhall"].ToString() == "True")))
                         {
                             MessageBoxWindow dMessageBoxWindow = new MessageBoxWindow("确定", "会议号不存在!");
                             dMessageBoxWindow.ShowDialog();

@@ -88,9 +88,9 @@ namespace ZoomProject
                     if (jsonObj["code"].ToString() == "200")
                     {
                         var jsonData = jsonObj["data"];
-                        // Missing data, or a "vhall" flag of "true" or "True", is treated as a
-                        // meeting number that does not exist.
-                        if (jsonData == null || (jsonData["vhall"] != null && (jsonData["vhall"].ToString() == "true" || jsonData["vhall"].ToString() == "True")))
+                        // Missing or null data, or a "vhall" flag of "true" or "True", is treated
+                        // as a meeting number that does not exist.
+                        if (jsonData == null || jsonData.Type == JTokenType.Null || (jsonData["vhall"] != null && (jsonData["vhall"].ToString() == "true" || jsonData["vhall"].ToString() == "True")))
                         {
                             BtnJoinMeet.IsEnabled = true;
                             BtnJoinMeet.Content = contnit;

@@ -149,6 +149,8 @@ namespace ZoomProject
         private void updateVersion()
         {
             string result = HttpUtil.getUpdateVersion();
+            if (result == null)
+                return;
             JObject Jresult = JObject.Parse(result);
             if (Jresult["code"].ToString() == "200")
             {

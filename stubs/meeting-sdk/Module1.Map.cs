@@ -1,9 +1,10 @@
 // Stand-in for the C++ runtime's std::map (red-black tree) and std::wstring that the SDK's
-// customized-string, customized-URL and text tables use, in the layout Module1.5 reads: a tree is
-// its head node's address then its size; a node holds left (0), parent (4), right (8), colour (12),
-// the nil flag (13) and its value from 16; a wstring is 24 bytes, its text inside while it is at
-// most 7 characters, else on the heap, then its length (16) and capacity (20). Pointers are 4-byte
-// slots, so like Module1.5 this is correct in a 32-bit process.
+// customized-string, customized-URL and text tables use, in the layout that
+// Module1.ServiceHelpersAndStringMaps.cs reads: a tree is its head node's address then its size; a
+// node holds left (0), parent (4), right (8), colour (12), the nil flag (13) and its value from 16;
+// a wstring is 24 bytes, its text inside while it is at most 7 characters, else on the heap, then
+// its length (16) and capacity (20). Pointers are 4-byte slots, so like that file this is correct
+// in a 32-bit process.
 using System;
 using std;
 

@@ -1,7 +1,7 @@
 // Does the native SDK's part for the wrapper's handlers: initialises the SDK stand-in, subscribes to
 // the wrapper classes' events, makes the native inputs and calls each of Module1's handlers that a
 // 64-bit process can run, printing what every event delivers.
-// Usage: dotnet run --project 002_part/example [meeting status number] [user id]
+// Usage: dotnet run --project WrapperExample [meeting status number] [user id]
 using System;
 using System.Runtime.InteropServices;
 using ZOOM_SDK_DOTNET_WRAP;

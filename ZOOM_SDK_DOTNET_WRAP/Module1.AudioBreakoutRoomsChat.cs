@@ -42,8 +42,7 @@ internal partial class Module1 : object
 	/// </summary>
 	internal unsafe static void grj(MeetingAudioControllerEventHanlder* r, bm* plstActiveAudio)
 	{
-		object instance = CMeetingAudioControllerDotNetWrap.Instance;
-		if (instance != null)
+		if (CMeetingAudioControllerDotNetWrap.Instance != null)
 		{
 			CMeetingAudioControllerDotNetWrap.Instance.procUserActiveAudioChange(grg(plstActiveAudio));
 		}
@@ -151,12 +150,12 @@ internal partial class Module1 : object
 
 	internal unsafe static bm** gse(bm** _Arg)
 	{
-		return (bm**)_Arg;
+		return _Arg;
 	}
 
 	internal unsafe static bl** gsh(bl** _Arg)
 	{
-		return (bl**)_Arg;
+		return _Arg;
 	}
 
 	internal unsafe static char** gsi(char** _Arg)
@@ -186,47 +185,47 @@ internal partial class Module1 : object
 
 	internal unsafe static a.adb* gsy(a.adb* _Arg)
 	{
-		return (a.adb*)_Arg;
+		return _Arg;
 	}
 
 	internal unsafe static MeetingAudioControllerEventHanlder** gsz(MeetingAudioControllerEventHanlder** _Arg)
 	{
-		return (MeetingAudioControllerEventHanlder**)_Arg;
+		return _Arg;
 	}
 
 	internal unsafe static ade* gta(ade* _Arg)
 	{
-		return (ade*)_Arg;
+		return _Arg;
 	}
 
 	internal unsafe static a.adc* gtb(a.adc* _Arg)
 	{
-		return (a.adc*)_Arg;
+		return _Arg;
 	}
 
 	internal unsafe static adf* gtc(adf* _Arg)
 	{
-		return (adf*)_Arg;
+		return _Arg;
 	}
 
 	internal unsafe static fp* gtf(fp* _Arg)
 	{
-		return (fp*)_Arg;
+		return _Arg;
 	}
 
 	internal unsafe static fr* gtg(fr* _Arg)
 	{
-		return (fr*)_Arg;
+		return _Arg;
 	}
 
 	internal unsafe static ade* gth(ade* _Arg)
 	{
-		return (ade*)_Arg;
+		return _Arg;
 	}
 
 	internal unsafe static adf* gtj(adf* _Arg)
 	{
-		return (adf*)_Arg;
+		return _Arg;
 	}
 
 	/// <summary>
@@ -644,7 +643,7 @@ internal partial class Module1 : object
 
 	internal unsafe static MeetingAudioControllerEventHanlder** gyh(MeetingAudioControllerEventHanlder** _Arg)
 	{
-		return (MeetingAudioControllerEventHanlder**)_Arg;
+		return _Arg;
 	}
 
 	internal unsafe static MeetingAudioControllerEventHanlder** gyj(MeetingAudioControllerEventHanlder** _Tid, adw* __unnamed001)
@@ -708,12 +707,12 @@ internal partial class Module1 : object
 
 	internal unsafe static bm** gyx(bm** _Arg)
 	{
-		return (bm**)_Arg;
+		return _Arg;
 	}
 
 	internal unsafe static bl** gyy(bl** _Arg)
 	{
-		return (bl**)_Arg;
+		return _Arg;
 	}
 
 	internal unsafe static char** gyz(char** _Arg)
@@ -739,8 +738,7 @@ internal partial class Module1 : object
 	/// </summary>
 	internal unsafe static void gzd(MeetingBreakoutRoomsControllerEventHanlder* r, char* stBID)
 	{
-		object instance = CMeetingBreakoutRoomsControllerDotNetWrap.Instance;
-		if (instance != null)
+		if (CMeetingBreakoutRoomsControllerDotNetWrap.Instance != null)
 		{
 			string breakoutRoomsID;
 			// This check keeps a null ID apart from an empty one. The managed side gets null for a
@@ -821,27 +819,27 @@ internal partial class Module1 : object
 
 	internal unsafe static a.aej* gzx(a.aej* _Arg)
 	{
-		return (a.aej*)_Arg;
+		return _Arg;
 	}
 
 	internal unsafe static MeetingBreakoutRoomsControllerEventHanlder** gzy(MeetingBreakoutRoomsControllerEventHanlder** _Arg)
 	{
-		return (MeetingBreakoutRoomsControllerEventHanlder**)_Arg;
+		return _Arg;
 	}
 
 	internal unsafe static ael* gzz(ael* _Arg)
 	{
-		return (ael*)_Arg;
+		return _Arg;
 	}
 
 	internal unsafe static et* hab(et* _Arg)
 	{
-		return (et*)_Arg;
+		return _Arg;
 	}
 
 	internal unsafe static ael* hac(ael* _Arg)
 	{
-		return (ael*)_Arg;
+		return _Arg;
 	}
 
 	internal unsafe static aen* hae(aen* r, MeetingBreakoutRoomsControllerEventHanlder** _This_arg, oh* s)
@@ -1043,7 +1041,7 @@ internal partial class Module1 : object
 
 	internal unsafe static MeetingBreakoutRoomsControllerEventHanlder** hcq(MeetingBreakoutRoomsControllerEventHanlder** _Arg)
 	{
-		return (MeetingBreakoutRoomsControllerEventHanlder**)_Arg;
+		return _Arg;
 	}
 
 	internal unsafe static char** hcs(adz* _Tuple)
@@ -1082,11 +1080,10 @@ internal partial class Module1 : object
 	/// </summary>
 	internal unsafe static void hcy(MeetingChatControllerEventHanlder* r, IChatMsgInfo* chatMsg, char* content)
 	{
-		object instance = CMeetingChatControllerDotNetWrap.Instance;
-		if (instance != null && chatMsg != null)
+		if (CMeetingChatControllerDotNetWrap.Instance != null && chatMsg != null)
 		{
 			// Null was ruled out above, so the wrapper never receives a null message pointer.
-			CMeetingChatControllerDotNetWrap.Instance.procChatMsgNotifcation(new IChatMsgInfoDotNetWrapImpl((IChatMsgInfo*)chatMsg));
+			CMeetingChatControllerDotNetWrap.Instance.procChatMsgNotifcation(new IChatMsgInfoDotNetWrapImpl(chatMsg));
 		}
 	}
 
@@ -1186,12 +1183,12 @@ internal partial class Module1 : object
 
 	internal unsafe static IChatMsgInfo** hdu(IChatMsgInfo** _Arg)
 	{
-		return (IChatMsgInfo**)_Arg;
+		return _Arg;
 	}
 
 	internal unsafe static tagChatStatus** hdx(tagChatStatus** _Arg)
 	{
-		return (tagChatStatus**)_Arg;
+		return _Arg;
 	}
 
 	internal unsafe static void hef(fc* r, fc* _Right)
@@ -1216,41 +1213,41 @@ internal partial class Module1 : object
 
 	internal unsafe static a.aex* hen(a.aex* _Arg)
 	{
-		return (a.aex*)_Arg;
+		return _Arg;
 	}
 
 	internal unsafe static MeetingChatControllerEventHanlder** heo(MeetingChatControllerEventHanlder** _Arg)
 	{
-		return (MeetingChatControllerEventHanlder**)_Arg;
+		return _Arg;
 	}
 
 	internal unsafe static aez* hep(aez* _Arg)
 	{
-		return (aez*)_Arg;
+		return _Arg;
 	}
 
 	internal unsafe static a.aey* heq(a.aey* _Arg)
 	{
-		return (a.aey*)_Arg;
+		return _Arg;
 	}
 
 	internal unsafe static afa* her(afa* _Arg)
 	{
-		return (afa*)_Arg;
+		return _Arg;
 	}
 
 	internal unsafe static fb* heu(fb* _Arg)
 	{
-		return (fb*)_Arg;
+		return _Arg;
 	}
 
 	internal unsafe static fd* hev(fd* _Arg)
 	{
-		return (fd*)_Arg;
+		return _Arg;
 	}
 
 	internal unsafe static aez* hew(aez* _Arg)
 	{
-		return (aez*)_Arg;
+		return _Arg;
 	}
 }

@@ -263,7 +263,7 @@ jvu(r);
 	/// Only zeroes slot 9. Nothing that the slot pointed to is released here.
 	/// </summary>
 	internal static unsafe std.dx *jvk(std.dx *r) {
-		((int *)r)[9] = (int)0;
+		((int *)r)[9] = 0;
 		return r;
 	}
 
@@ -281,7 +281,7 @@ jvw(r);
 	}
 
 	internal static unsafe std.dz *jvo(std.dz *r) {
-		((int *)r)[9] = (int)0;
+		((int *)r)[9] = 0;
 		return r;
 	}
 
@@ -299,7 +299,7 @@ jvy(r);
 	}
 
 	internal static unsafe std.eb *jvs(std.eb *r) {
-		((int *)r)[9] = (int)0;
+		((int *)r)[9] = 0;
 		return r;
 	}
 
@@ -338,15 +338,15 @@ jvy(r);
 	}
 
 	internal static unsafe void *jwc(std.dx *r) {
-		return (void *)r;
+		return r;
 	}
 
 	internal static unsafe void *jwd(std.dz *r) {
-		return (void *)r;
+		return r;
 	}
 
 	internal static unsafe void *jwe(std.eb *r) {
-		return (void *)r;
+		return r;
 	}
 
 	internal static unsafe ZOOMSDK.MeetingStatus *jwg(ZOOMSDK.MeetingStatus *_Arg)
@@ -382,15 +382,15 @@ jvy(r);
 	}
 
 	internal static unsafe void *qnu(std.dx *r) {
-		return (void *)r;
+		return r;
 	}
 
 	internal static unsafe void *qnv(std.dz *r) {
-		return (void *)r;
+		return r;
 	}
 
 	internal static unsafe void *qnw(std.eb *r) {
-		return (void *)r;
+		return r;
 	}
 
 	internal static unsafe a.apd *jxk(a.apd *_Arg)
@@ -548,7 +548,7 @@ jvy(r);
 	/// </summary>
 	internal static unsafe void jzc(std.apt *r, std.apq *_Ptr, uint _Count)
 	{
-		eoa((void *)_Ptr, _Count, 16u);
+		eoa(_Ptr, _Count, 16u);
 	}
 
 	internal static unsafe std.api *jzd(std.apq *r)
@@ -568,7 +568,7 @@ jvy(r);
 
 	internal static unsafe void jzf(std.apu *r, std.apr *_Ptr, uint _Count)
 	{
-		eoa((void *)_Ptr, _Count, 16u);
+		eoa(_Ptr, _Count, 16u);
 	}
 
 	internal static unsafe std.aph *jzg(std.apr *r)
@@ -588,7 +588,7 @@ jvy(r);
 
 	internal static unsafe void jzi(std.apv *r, std.aps *_Ptr, uint _Count)
 	{
-		eoa((void *)_Ptr, _Count, 16u);
+		eoa(_Ptr, _Count, 16u);
 	}
 
 	internal static unsafe std.apg *jzj(std.aps *r)
@@ -623,7 +623,7 @@ jvy(r);
 
 	internal static unsafe void jzn(std.apx *r, std.apq *_Ptr, uint _Count)
 	{
-		eoa((void *)_Ptr, _Count, 16u);
+		eoa(_Ptr, _Count, 16u);
 	}
 
 	internal static unsafe std.aph *jzo(std.apy *r)
@@ -643,7 +643,7 @@ jvy(r);
 
 	internal static unsafe void jzq(std.apz *r, std.apr *_Ptr, uint _Count)
 	{
-		eoa((void *)_Ptr, _Count, 16u);
+		eoa(_Ptr, _Count, 16u);
 	}
 
 	internal static unsafe std.apg *jzr(std.aqa *r)
@@ -663,7 +663,7 @@ jvy(r);
 
 	internal static unsafe void jzt(std.aqb *r, std.aps *_Ptr, uint _Count)
 	{
-		eoa((void *)_Ptr, _Count, 16u);
+		eoa(_Ptr, _Count, 16u);
 	}
 
 	/// <summary>

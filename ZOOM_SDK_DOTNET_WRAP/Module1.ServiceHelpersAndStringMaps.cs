@@ -5,7 +5,7 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe std.bbj* InitPointerTuple (std.bbj * self, ZOOMSDK.bq ** _Arg) {
         *(int*)self = (int)_Arg;
-        return (std.bbj*)self;
+        return self;
     }
     internal static unsafe ZOOMSDK.bq ** GetTupleElement (std.bbh * _Tuple) {
         return (ZOOMSDK.bq**)(*(int*)_Tuple);
@@ -83,7 +83,7 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe std.mq * StepUrlIterator (std.mq * self) {
         myz((std.no*)self);
-        return (std.mq*)self;
+        return self;
     }
     internal static unsafe std.ns * UrlIteratorValue (std.mq * self) {
         // Node values start at byte 16, after left (0), parent (4), right (8), the colour byte
@@ -106,7 +106,7 @@ internal partial class Module1 {
     }
     internal static unsafe std.ms * StepStringIterator (std.ms * self) {
         mza((std.nn*)self);
-        return (std.ms*)self;
+        return self;
     }
     internal static unsafe std.nw * StringIteratorValue (std.ms * self) {
         return (std.nw*)(*(int*)self + 16);
@@ -121,7 +121,7 @@ internal partial class Module1 {
     }
     internal static unsafe std.mu * StepTextIterator (std.mu * self) {
         mzb((std.nm*)self);
-        return (std.mu*)self;
+        return self;
     }
     internal static unsafe std.oa * TextIteratorValue (std.mu * self) {
         return (std.oa*)(*(int*)self + 16);
@@ -156,7 +156,7 @@ internal partial class Module1 {
     }
     internal static unsafe std.al * StepUrlConstIterator (std.al * self) {
         myz((std.no*)self);
-        return (std.al*)self;
+        return self;
     }
     /// <summary>
     /// Element count is the second word of the tree. The first word is the head node pointer.
@@ -197,7 +197,7 @@ internal partial class Module1 {
     }
     internal static unsafe std.am * StepStringConstIterator (std.am * self) {
         mza((std.nn*)self);
-        return (std.am*)self;
+        return self;
     }
     internal static unsafe uint * StringTreeSize (std.jq * self) {
         return (uint*)((byte*)self + 4);
@@ -230,7 +230,7 @@ internal partial class Module1 {
     }
     internal static unsafe std.an * StepTextConstIterator (std.an * self) {
         mzb((std.nm*)self);
-        return (std.an*)self;
+        return self;
     }
     internal static unsafe uint * TextTreeSize (std.js * self) {
         return (uint*)((byte*)self + 4);
@@ -268,7 +268,7 @@ internal partial class Module1 {
             nes((std.oa*)((byte*)_Rootnode + 16), 0U);
             // Text nodes are 64 bytes. This size must match the one used in AllocateTextNodes, or
             // the release will not pair with the allocation.
-            eoa((void*)_Rootnode, 1U, 64U);
+            eoa(_Rootnode, 1U, 64U);
             _Rootnode = _Pnode;
         }
         return;
@@ -289,7 +289,7 @@ internal partial class Module1 {
     internal static unsafe void DeallocateUrlNodes (std.nf * self, std.mp * _Ptr, uint _Count) {
         // URL nodes are 44 bytes. _Count must be the same count that was passed when the nodes
         // were allocated.
-        eoa((void*)_Ptr, _Count, 44U);
+        eoa(_Ptr, _Count, 44U);
         return;
     }
     internal static unsafe std.mp ** UrlTreeHeadAddress (std.jo * self) {
@@ -329,7 +329,7 @@ internal partial class Module1 {
         return self;
     }
     internal static unsafe void DeallocateStringNodes (std.nh * self, std.mr * _Ptr, uint _Count) {
-        eoa((void*)_Ptr, _Count, 44U);
+        eoa(_Ptr, _Count, 44U);
         return;
     }
     internal static unsafe std.mr ** StringTreeHeadAddress (std.jq * self) {
@@ -367,7 +367,7 @@ internal partial class Module1 {
         return self;
     }
     internal static unsafe void DeallocateTextNodes (std.nj * self, std.mt * _Ptr, uint _Count) {
-        eoa((void*)_Ptr, _Count, 64U);
+        eoa(_Ptr, _Count, 64U);
         return;
     }
     internal static unsafe std.mt ** TextTreeHeadAddress (std.js * self) {
@@ -422,7 +422,7 @@ internal partial class Module1 {
         return (sbyte*)((byte*)_Pnode + 13);
     }
     internal static unsafe void DeallocateUrlNodesTraits (std.nr * self, std.mp * _Ptr, uint _Count) {
-        eoa((void*)_Ptr, _Count, 44U);
+        eoa(_Ptr, _Count, 44U);
         return;
     }
     internal static unsafe std.ne * UrlTreeDataAddress (std.jo * self) {
@@ -447,7 +447,7 @@ internal partial class Module1 {
         return (sbyte*)((byte*)_Pnode + 13);
     }
     internal static unsafe void DeallocateStringNodesTraits (std.nv * self, std.mr * _Ptr, uint _Count) {
-        eoa((void*)_Ptr, _Count, 44U);
+        eoa(_Ptr, _Count, 44U);
         return;
     }
     internal static unsafe std.ng * StringTreeDataAddress (std.jq * self) {
@@ -472,7 +472,7 @@ internal partial class Module1 {
         return (sbyte*)((byte*)_Pnode + 13);
     }
     internal static unsafe void DeallocateTextNodesTraits (std.nz * self, std.mt * _Ptr, uint _Count) {
-        eoa((void*)_Ptr, _Count, 64U);
+        eoa(_Ptr, _Count, 64U);
         return;
     }
     internal static unsafe std.ni * TextTreeDataAddress (std.js * self) {
@@ -521,13 +521,13 @@ internal partial class Module1 {
     internal static unsafe std.mp * AllocateUrlNodes (std.nf * self, uint _Count) {
         // Asks enz for _Count nodes of 44 bytes each, so 3 nodes means 132 bytes. Memory from here
         // must be released with the 44-byte deallocators.
-        return (std.mp*)(void*)enz(_Count, 44U, true);
+        return (std.mp*)enz(_Count, 44U, true);
     }
     internal static unsafe sbyte * StringNodeColorRef (std.mr * _Pnode) {
         return (sbyte*)((byte*)_Pnode + 12);
     }
     internal static unsafe std.mr * AllocateStringNodes (std.nh * self, uint _Count) {
-        return (std.mr*)(void*)enz(_Count, 44U, true);
+        return (std.mr*)enz(_Count, 44U, true);
     }
     internal static unsafe sbyte * TextNodeColorRef (std.mt * _Pnode) {
         return (sbyte*)((byte*)_Pnode + 12);
@@ -535,16 +535,16 @@ internal partial class Module1 {
     internal static unsafe std.mt * AllocateTextNodes (std.nj * self, uint _Count) {
         // Text nodes are 64 bytes, so 2 nodes means 128 bytes. They have a larger payload than URL
         // or string nodes and must not be freed with the 44-byte size.
-        return (std.mt*)(void*)enz(_Count, 64U, true);
+        return (std.mt*)enz(_Count, 64U, true);
     }
     internal static unsafe std.mp * AllocateUrlNodesTraits (std.nr * self, uint _Count) {
-        return (std.mp*)(void*)enz(_Count, 44U, true);
+        return (std.mp*)enz(_Count, 44U, true);
     }
     internal static unsafe std.mr * AllocateStringNodesTraits (std.nv * self, uint _Count) {
-        return (std.mr*)(void*)enz(_Count, 44U, true);
+        return (std.mr*)enz(_Count, 44U, true);
     }
     internal static unsafe std.mt * AllocateTextNodesTraits (std.nz * self, uint _Count) {
-        return (std.mt*)(void*)enz(_Count, 64U, true);
+        return (std.mt*)enz(_Count, 64U, true);
     }
     /// <summary>
     /// Copies the two 32-bit pointer values. Only the addresses are stored and the characters are
@@ -553,7 +553,7 @@ internal partial class Module1 {
     internal static unsafe std.bda * InitTextPair (std.bda * self, char ** _Val1, char ** _Val2) {
         *(int*)self = *(int*)_Val1;
         *(int*)((byte*)self + 4) = *(int*)_Val2;
-        return (std.bda*)self;
+        return self;
     }
     internal static unsafe std.bdb * InsertTextPair (std.bu * self, std.bdb * _Pnode, std.bda * _Val) {
         std.mt* node;
@@ -561,33 +561,33 @@ internal partial class Module1 {
         // together with the node. The function returns the caller's result slot, which nec fills
         // in.
         node = neb((std.js*)self, _Val);
-        nec((std.cn*)self, (std.bdb*)_Pnode, false, (std.oa*)((byte*)node + 16), node);
+        nec((std.cn*)self, _Pnode, false, (std.oa*)((byte*)node + 16), node);
         return _Pnode;
     }
     internal static unsafe std.bdc * InitStringPair (std.bdc * self, ZOOMSDK.SDKCustomizedStringType * _Val1, char ** _Val2) {
         *(int*)self = *(int*)_Val1;
         *(int*)((byte*)self + 4) = *(int*)_Val2;
-        return (std.bdc*)self;
+        return self;
     }
     internal static unsafe std.bdd * InsertStringPair (std.bv * self, std.bdd * _Pnode, std.bdc * _Val) {
         std.mr* node;
         // Same order as text insertion: build the node, then link it through nee using the value
         // at offset 16.
         node = ned((std.jq*)self, _Val);
-        nee((std.cm*)self, (std.bdd*)_Pnode, false, (std.nw*)((byte*)node + 16), node);
+        nee((std.cm*)self, _Pnode, false, (std.nw*)((byte*)node + 16), node);
         return _Pnode;
     }
     internal static unsafe std.bde * InitUrlPair (std.bde * self, ZOOMSDK.SDKCustomizedURLType * _Val1, char ** _Val2) {
         *(int*)self = *(int*)_Val1;
         *(int*)((byte*)self + 4) = *(int*)_Val2;
-        return (std.bde*)self;
+        return self;
     }
     internal static unsafe std.bdf * InsertUrlPair (std.bt * self, std.bdf * _Pnode, std.bde * _Val) {
         std.mp* node;
         // Same order as text insertion: build the node, then link it through neg using the value
         // at offset 16.
         node = nef((std.jo*)self, _Val);
-        neg((std.cl*)self, (std.bdf*)_Pnode, false, (std.ns*)((byte*)node + 16), node);
+        neg((std.cl*)self, _Pnode, false, (std.ns*)((byte*)node + 16), node);
         return _Pnode;
     }
     internal static unsafe std.oa * ForwardTextValue (std.oa * _Val) {
@@ -649,7 +649,7 @@ internal partial class Module1 {
     internal static unsafe std.bda * InitTextPairArgs (std.bda * self, char ** _Val1, char ** _Val2) {
         *(int*)self = *(int*)_Val1;
         *(int*)((byte*)self + 4) = *(int*)_Val2;
-        return (std.bda*)self;
+        return self;
     }
     internal static unsafe std.bda * ForwardTextPair (std.bda * _Arg) {
         return _Arg;
@@ -657,7 +657,7 @@ internal partial class Module1 {
     internal static unsafe std.bdb * InsertTextPairIntoTree (std.cn * self, std.bdb * _Pnode, std.bda * _Val) {
         std.mt* node;
         node = neb((std.js*)self, _Val);
-        nec(self, (std.bdb*)_Pnode, false, (std.oa*)((byte*)node + 16), node);
+        nec(self, _Pnode, false, (std.oa*)((byte*)node + 16), node);
         return _Pnode;
     }
     internal static unsafe ZOOMSDK.SDKCustomizedStringType * ForwardStringType (ZOOMSDK.SDKCustomizedStringType * _Arg) {
@@ -666,7 +666,7 @@ internal partial class Module1 {
     internal static unsafe std.bdc * InitStringPairArgs (std.bdc * self, ZOOMSDK.SDKCustomizedStringType * _Val1, char ** _Val2) {
         *(int*)self = *(int*)_Val1;
         *(int*)((byte*)self + 4) = *(int*)_Val2;
-        return (std.bdc*)self;
+        return self;
     }
     internal static unsafe std.bdc * ForwardStringPair (std.bdc * _Arg) {
         return _Arg;
@@ -674,7 +674,7 @@ internal partial class Module1 {
     internal static unsafe std.bdd * InsertStringPairIntoTree (std.cm * self, std.bdd * _Pnode, std.bdc * _Val) {
         std.mr* node;
         node = ned((std.jq*)self, _Val);
-        nee(self, (std.bdd*)_Pnode, false, (std.nw*)((byte*)node + 16), node);
+        nee(self, _Pnode, false, (std.nw*)((byte*)node + 16), node);
         return _Pnode;
     }
     internal static unsafe ZOOMSDK.SDKCustomizedURLType * ForwardUrlType (ZOOMSDK.SDKCustomizedURLType * _Arg) {
@@ -683,7 +683,7 @@ internal partial class Module1 {
     internal static unsafe std.bde * InitUrlPairArgs (std.bde * self, ZOOMSDK.SDKCustomizedURLType * _Val1, char ** _Val2) {
         *(int*)self = *(int*)_Val1;
         *(int*)((byte*)self + 4) = *(int*)_Val2;
-        return (std.bde*)self;
+        return self;
     }
     internal static unsafe std.bde * ForwardUrlPair (std.bde * _Arg) {
         return _Arg;
@@ -691,7 +691,7 @@ internal partial class Module1 {
     internal static unsafe std.bdf * InsertUrlPairIntoTree (std.cl * self, std.bdf * _Pnode, std.bde * _Val) {
         std.mp* node;
         node = nef((std.jo*)self, _Val);
-        neg(self, (std.bdf*)_Pnode, false, (std.ns*)((byte*)node + 16), node);
+        neg(self, _Pnode, false, (std.ns*)((byte*)node + 16), node);
         return _Pnode;
     }
     internal static unsafe void DestroyTextValueTraits (std.nz * _Al, std.oa * _Ptr) {
@@ -769,7 +769,7 @@ internal partial class Module1 {
         // Moves to the in-order predecessor. From the end (head) iterator this should reach the
         // rightmost node.
         ngb((std.no*)self);
-        return (std.mq*)self;
+        return self;
     }
     internal static unsafe std.jp * UrlTreeComparer (std.jo * self) {
         return (std.jp*)self;
@@ -777,7 +777,7 @@ internal partial class Module1 {
     internal static unsafe void FreeUrlNode (std.jo * self, std.mp * _Wherenode) {
         // Frees only the node memory, with the same 44-byte size used for allocation. Any value
         // inside must already be destroyed.
-        eoa((void*)_Wherenode, 1U, 44U);
+        eoa(_Wherenode, 1U, 44U);
         return;
     }
     internal static unsafe ZOOMSDK.SDKCustomizedURLType * UrlNodeKey (std.cl * self, std.mp * _Pnode) {
@@ -795,14 +795,14 @@ internal partial class Module1 {
     }
     internal static unsafe std.ms * StepBackStringIterator (std.ms * self) {
         ngc((std.nn*)self);
-        return (std.ms*)self;
+        return self;
     }
     internal static unsafe std.jr * StringTreeComparer (std.jq * self) {
         return (std.jr*)self;
     }
     internal static unsafe void FreeStringNode (std.jq * self, std.mr * _Wherenode) {
         // String nodes share the 44-byte size used by URL nodes.
-        eoa((void*)_Wherenode, 1U, 44U);
+        eoa(_Wherenode, 1U, 44U);
         return;
     }
     internal static unsafe ZOOMSDK.SDKCustomizedStringType * StringNodeKey (std.cm * self, std.mr * _Pnode) {
@@ -818,14 +818,14 @@ internal partial class Module1 {
     }
     internal static unsafe std.mu * StepBackTextIterator (std.mu * self) {
         ngd((std.nm*)self);
-        return (std.mu*)self;
+        return self;
     }
     internal static unsafe std.jt * TextTreeComparer (std.js * self) {
         return (std.jt*)self;
     }
     internal static unsafe void FreeTextNode (std.js * self, std.mt * _Wherenode) {
         // Text nodes are freed with size 64 to match AllocateTextNodes.
-        eoa((void*)_Wherenode, 1U, 64U);
+        eoa(_Wherenode, 1U, 64U);
         return;
     }
     internal static unsafe std.ht * TextNodeKey (std.cn * self, std.mt * _Pnode) {
@@ -840,7 +840,7 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe void DestroyTextNode (std.cn * self, std.mt * _Newnode) {
         nes((std.oa*)((byte*)_Newnode + 16), 0U);
-        eoa((void*)_Newnode, 1U, 64U);
+        eoa(_Newnode, 1U, 64U);
         return;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]

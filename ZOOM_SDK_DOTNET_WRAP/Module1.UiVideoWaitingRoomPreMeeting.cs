@@ -16,7 +16,7 @@ internal partial class Module1
     internal static unsafe void ktp(std.ass* self, std.asq* _Ptr, uint _Count)
     {
         // Passes 16 as the third argument, like every block type here except asp.
-        eoa((void*)_Ptr, _Count, 16u);
+        eoa(_Ptr, _Count, 16u);
     }
 
     internal static unsafe std.asi* ktq(std.asq* self)
@@ -56,7 +56,7 @@ internal partial class Module1
     {
         // Passes 12 as the third argument for asp blocks, where the other blocks here pass 16. The
         // value is paired with the element type and must change with it.
-        eoa((void*)_Ptr, _Count, 12u);
+        eoa(_Ptr, _Count, 12u);
     }
 
     internal static unsafe std.asi* ktv(std.asv* self)
@@ -76,7 +76,7 @@ internal partial class Module1
 
     internal static unsafe void ktx(std.asw* self, std.asq* _Ptr, uint _Count)
     {
-        eoa((void*)_Ptr, _Count, 16u);
+        eoa(_Ptr, _Count, 16u);
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -416,7 +416,7 @@ internal partial class Module1
 
     internal static unsafe void* kye(std.gf* self)
     {
-        return (void*)self;
+        return self;
     }
 
     internal static unsafe ZOOMSDK.VideoStatus* kyg(ZOOMSDK.VideoStatus* _Arg)
@@ -431,7 +431,7 @@ internal partial class Module1
 
     internal static unsafe void* qqd(std.gf* self)
     {
-        return (void*)self;
+        return self;
     }
 
     internal static unsafe a.atg* kyu(a.atg* _Arg)
@@ -530,7 +530,7 @@ internal partial class Module1
 
     internal static unsafe void kzw(std.atq* self, std.ato* _Ptr, uint _Count)
     {
-        eoa((void*)_Ptr, _Count, 16u);
+        eoa(_Ptr, _Count, 16u);
     }
 
     /// <summary>
@@ -554,7 +554,7 @@ internal partial class Module1
 
     internal static unsafe void kzz(std.atr* self, std.atp* _Ptr, uint _Count)
     {
-        eoa((void*)_Ptr, _Count, 16u);
+        eoa(_Ptr, _Count, 16u);
     }
 
     internal static unsafe std.ati* laa(std.atp* self)
@@ -589,7 +589,7 @@ internal partial class Module1
 
     internal static unsafe void lae(std.att* self, std.ato* _Ptr, uint _Count)
     {
-        eoa((void*)_Ptr, _Count, 16u);
+        eoa(_Ptr, _Count, 16u);
     }
 
     internal static unsafe std.ati* laf(std.atu* self)
@@ -609,7 +609,7 @@ internal partial class Module1
 
     internal static unsafe void lah(std.atv* self, std.atp* _Ptr, uint _Count)
     {
-        eoa((void*)_Ptr, _Count, 16u);
+        eoa(_Ptr, _Count, 16u);
     }
 
     /// <summary>
@@ -992,7 +992,7 @@ internal partial class Module1
 
     internal static unsafe void lfj(std.aul* self, std.auk* _Ptr, uint _Count)
     {
-        eoa((void*)_Ptr, _Count, 16u);
+        eoa(_Ptr, _Count, 16u);
     }
 
     internal static unsafe std.aug* lfk(std.auk* self)
@@ -1027,7 +1027,7 @@ internal partial class Module1
 
     internal static unsafe void lfo(std.aun* self, std.auk* _Ptr, uint _Count)
     {
-        eoa((void*)_Ptr, _Count, 16u);
+        eoa(_Ptr, _Count, 16u);
     }
 
     /// <summary>
@@ -1166,7 +1166,7 @@ internal partial class Module1
         // midnight UTC one day after the epoch, and a negative value lands before the epoch. The
         // result has Kind Utc, so callers wanting local time must convert it. AddSeconds throws
         // ArgumentOutOfRangeException if the result falls outside the DateTime range.
-        return start.AddSeconds((double)date);
+        return start.AddSeconds(date);
     }
 
     internal static long lhq(System.DateTime date)

@@ -39,7 +39,7 @@ namespace ZoomProject
             PublicData.MainWindow = this;
             PublicData.ModalDockPanel = this.ModalDockPanel;
 
-            IntPtr hwnd = new WindowInteropHelper((Window)this).Handle;
+            IntPtr hwnd = new WindowInteropHelper(this).Handle;
             // ActualWidth and ActualHeight have their laid-out values only once Loaded fires,
             // which is why this runs here and not in the constructor.
             NativeMethods.WindowSizeChange(hwnd, this.ActualWidth, this.ActualHeight, 0);

@@ -16,30 +16,30 @@ internal static unsafe class Program
         CZoomSDKeDotNetWrap.Instance.Initialize(new InitParam());
         Subscribe();
 
-        Module1.jva(null, (ZOOMSDK.MeetingStatus)status, 0);
-        Module1.jvb(null, (ZOOMSDK.StatisticsWarningType)1);
+        Module1.OnMeetingStatusChanged(null, (ZOOMSDK.MeetingStatus)status, 0);
+        Module1.OnMeetingStatisticsWarning(null, (ZOOMSDK.StatisticsWarningType)1);
         sbyte* key = stackalloc sbyte[] { 0x11, 0x22, 0x33, 0x44 };
         int keyHandler;
-        Module1.jvc(null, key, 4, (ZOOMSDK.IMeetingExternalSecureKeyHandler*)&keyHandler);
+        Module1.OnMeetingSecureKey(null, key, 4, (ZOOMSDK.IMeetingExternalSecureKeyHandler*)&keyHandler);
 
         // The stand-in's native id list: an int count, then the ids (uint from byte 4, ulong from byte 8).
         uint* speakers = stackalloc uint[] { 2, userId, userId + 1 };
-        Module1.grj(null, (ZOOMSDK.bm*)speakers);
+        Module1.OnUserActiveAudioChange(null, (ZOOMSDK.bm*)speakers);
 
         IntPtr room = Marshal.StringToHGlobalUni("breakout-1");
-        Module1.gzd(null, (char*)room);
+        Module1.OnBreakoutRoomsStarted(null, (char*)room);
         int chatMessage;
         IntPtr content = Marshal.StringToHGlobalUni("hello");
-        Module1.hcy(null, (ZOOMSDK.IChatMsgInfo*)&chatMessage, (char*)content);
+        Module1.OnChatMsg(null, (ZOOMSDK.IChatMsgInfo*)&chatMessage, (char*)content);
 
-        Module1.kxt(null, userId, (ZOOMSDK.VideoStatus)1);
-        Module1.kxu(null, true, userId);
-        Module1.lej(null, userId);
-        Module1.lek(null, userId);
+        Module1.OnUserVideoStatusChange(null, userId, (ZOOMSDK.VideoStatus)1);
+        Module1.OnSpotlightVideoChange(null, true, userId);
+        Module1.OnWaitingRoomUserJoin(null, userId);
+        Module1.OnWaitingRoomUserLeft(null, userId);
 
         ulong* meetings = stackalloc ulong[] { 2, 85000000001, 85000000002 };
-        Module1.liq(null, (ZOOMSDK.PremeetingAPIResult)0, (ZOOMSDK.bp*)meetings);
-        Module1.lir(null, (ZOOMSDK.PremeetingAPIResult)0, 85000000003);
+        Module1.OnListMeeting(null, (ZOOMSDK.PremeetingAPIResult)0, (ZOOMSDK.bp*)meetings);
+        Module1.OnScheduleOrEditMeeting(null, (ZOOMSDK.PremeetingAPIResult)0, 85000000003);
 
         Marshal.FreeHGlobal(room);
         Marshal.FreeHGlobal(content);

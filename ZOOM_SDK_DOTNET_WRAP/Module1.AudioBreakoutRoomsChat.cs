@@ -40,7 +40,7 @@ internal partial class Module1 : object
 	/// Passes the active-speaker list to the audio wrapper. If no wrapper instance exists, the
 	/// native list is ignored and grg is never called.
 	/// </summary>
-	internal unsafe static void grj(MeetingAudioControllerEventHanlder* r, bm* plstActiveAudio)
+	internal unsafe static void OnUserActiveAudioChange(MeetingAudioControllerEventHanlder* r, bm* plstActiveAudio)
 	{
 		if (CMeetingAudioControllerDotNetWrap.Instance != null)
 		{
@@ -736,7 +736,7 @@ internal partial class Module1 : object
 	/// Forwards the breakout-rooms-started callback. If no managed wrapper exists, nothing is
 	/// converted or sent.
 	/// </summary>
-	internal unsafe static void gzd(MeetingBreakoutRoomsControllerEventHanlder* r, char* stBID)
+	internal unsafe static void OnBreakoutRoomsStarted(MeetingBreakoutRoomsControllerEventHanlder* r, char* stBID)
 	{
 		if (CMeetingBreakoutRoomsControllerDotNetWrap.Instance != null)
 		{
@@ -1078,7 +1078,7 @@ internal partial class Module1 : object
 	/// Forwards an incoming chat message to the managed chat wrapper. If no wrapper instance
 	/// exists, or the message pointer is null, the notification is dropped and not retried.
 	/// </summary>
-	internal unsafe static void hcy(MeetingChatControllerEventHanlder* r, IChatMsgInfo* chatMsg, char* content)
+	internal unsafe static void OnChatMsg(MeetingChatControllerEventHanlder* r, IChatMsgInfo* chatMsg, char* content)
 	{
 		if (CMeetingChatControllerDotNetWrap.Instance != null && chatMsg != null)
 		{

@@ -187,15 +187,15 @@ if (pInfo != null)
 	/// r is unused. The native status is cast numerically to the managed enum, so both enums must
 	/// keep the same values. Events are dropped while no wrapper instance exists.
 	/// </summary>
-	internal static unsafe void jva(MeetingEventHandler *r, ZOOMSDK.MeetingStatus status, int iResult) {
+	internal static unsafe void OnMeetingStatusChanged(MeetingEventHandler *r, ZOOMSDK.MeetingStatus status, int iResult) {
 		if (CMeetingServiceDotNetWrap.Instance != null)
 			CMeetingServiceDotNetWrap.Instance.ProcMeetingStatusChanged((MeetingStatus)status, iResult);
 	}
 
 	/// <summary>
-	/// Same numeric enum cast and same drop-when-no-instance rule as jva.
+	/// Same numeric enum cast and same drop-when-no-instance rule as OnMeetingStatusChanged.
 	/// </summary>
-	internal static unsafe void jvb(MeetingEventHandler *r, ZOOMSDK.StatisticsWarningType type) {
+	internal static unsafe void OnMeetingStatisticsWarning(MeetingEventHandler *r, ZOOMSDK.StatisticsWarningType type) {
 		if (CMeetingServiceDotNetWrap.Instance != null)
 			CMeetingServiceDotNetWrap.Instance.ProcMeetingStatisticsWarningNotification((StatisticsWarningType)type);
 	}
@@ -204,7 +204,7 @@ if (pInfo != null)
 	/// The raised event is dropped when the wrapper instance is null. In that case neither the key
 	/// copy nor the handler wrapper is made, and r is never read.
 	/// </summary>
-	internal static unsafe void jvc(MeetingEventHandler *r, sbyte *key, int len, ZOOMSDK.IMeetingExternalSecureKeyHandler *pHandler) {
+	internal static unsafe void OnMeetingSecureKey(MeetingEventHandler *r, sbyte *key, int len, ZOOMSDK.IMeetingExternalSecureKeyHandler *pHandler) {
 		if (CMeetingServiceDotNetWrap.Instance != null)
 		{
 

@@ -337,7 +337,7 @@ internal partial class Module1
         return null;
     }
 
-    internal static unsafe void kxt(ZOOM_SDK_DOTNET_WRAP.MeetingVideoControllerEventHanlder* self, uint userId, ZOOMSDK.VideoStatus status)
+    internal static unsafe void OnUserVideoStatusChange(ZOOM_SDK_DOTNET_WRAP.MeetingVideoControllerEventHanlder* self, uint userId, ZOOMSDK.VideoStatus status)
     {
         // Events that arrive while Instance is null are dropped, not queued. Every forwarding
         // callback in this class follows that rule.
@@ -350,7 +350,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void kxu(ZOOM_SDK_DOTNET_WRAP.MeetingVideoControllerEventHanlder* self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool bSpotlight, uint userid)
+    internal static unsafe void OnSpotlightVideoChange(ZOOM_SDK_DOTNET_WRAP.MeetingVideoControllerEventHanlder* self, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool bSpotlight, uint userid)
     {
         if (ZOOM_SDK_DOTNET_WRAP.CMeetingVideoControllerDotNetWrap.Instance != null)
         {
@@ -910,7 +910,7 @@ internal partial class Module1
         return null;
     }
 
-    internal static unsafe void lej(ZOOM_SDK_DOTNET_WRAP.MeetingWaitingRoomControllerEventHanlder* self, uint userID)
+    internal static unsafe void OnWaitingRoomUserJoin(ZOOM_SDK_DOTNET_WRAP.MeetingWaitingRoomControllerEventHanlder* self, uint userID)
     {
         // The join event is dropped when no waiting-room wrapper instance exists. userID is passed
         // on unchanged.
@@ -920,9 +920,9 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void lek(ZOOM_SDK_DOTNET_WRAP.MeetingWaitingRoomControllerEventHanlder* self, uint userID)
+    internal static unsafe void OnWaitingRoomUserLeft(ZOOM_SDK_DOTNET_WRAP.MeetingWaitingRoomControllerEventHanlder* self, uint userID)
     {
-        // The leave event follows the same drop rule as lej.
+        // The leave event follows the same drop rule as OnWaitingRoomUserJoin.
         if (ZOOM_SDK_DOTNET_WRAP.CMeetingWaitingRoomControllerDotNetWrap.Instance != null)
         {
             ZOOM_SDK_DOTNET_WRAP.CMeetingWaitingRoomControllerDotNetWrap.Instance.procWatingRoomUserLeft(userID);
@@ -1191,7 +1191,7 @@ internal partial class Module1
         return *(ZOOMSDK.IScheduleMeetingItem**)((nint)self + 576);
     }
 
-    internal static unsafe void liq(ZOOM_SDK_DOTNET_WRAP.PreMeetingServiceEventHandler* self, ZOOMSDK.PremeetingAPIResult result, ZOOMSDK.bp* lstMeetings)
+    internal static unsafe void OnListMeeting(ZOOM_SDK_DOTNET_WRAP.PreMeetingServiceEventHandler* self, ZOOMSDK.PremeetingAPIResult result, ZOOMSDK.bp* lstMeetings)
     {
         // The meeting-list result is dropped when no pre-meeting wrapper instance exists.
         if (ZOOM_SDK_DOTNET_WRAP.CPreMeetingServiceDotNetWrap.Instance != null)
@@ -1202,7 +1202,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void lir(ZOOM_SDK_DOTNET_WRAP.PreMeetingServiceEventHandler* self, ZOOMSDK.PremeetingAPIResult result, ulong meetingUniqueId)
+    internal static unsafe void OnScheduleOrEditMeeting(ZOOM_SDK_DOTNET_WRAP.PreMeetingServiceEventHandler* self, ZOOMSDK.PremeetingAPIResult result, ulong meetingUniqueId)
     {
         if (ZOOM_SDK_DOTNET_WRAP.CPreMeetingServiceDotNetWrap.Instance != null)
         {

@@ -2,8 +2,8 @@
 // Initialize and CleanUp, and the auth, meeting and setting services that the app calls. It answers
 // as the native SDK would, without its engine: Initialize creates the wrapper instances that
 // Module1 forwards events to, SDKAuth reports through its event whether a key and a secret were given
-// (the vendor's check of them is not rebuilt), Start
-// reports the meeting's status through Module1's handler jva, and ShowSettingDlg answers success.
+// (the vendor's check of them is not rebuilt), Start reports the meeting's status through Module1's
+// handler OnMeetingStatusChanged, and ShowSettingDlg answers success.
 using System;
 
 namespace ZOOM_SDK_DOTNET_WRAP
@@ -135,8 +135,8 @@ namespace ZOOM_SDK_DOTNET_WRAP
 			{
 				return SDKError.SDKERR_INVALID_PARAMETER;
 			}
-			Module1.jva(null, ZOOMSDK.MeetingStatus.MEETING_STATUS_CONNECTING, 0);
-			Module1.jva(null, ZOOMSDK.MeetingStatus.MEETING_STATUS_INMEETING, 0);
+			Module1.OnMeetingStatusChanged(null, ZOOMSDK.MeetingStatus.MEETING_STATUS_CONNECTING, 0);
+			Module1.OnMeetingStatusChanged(null, ZOOMSDK.MeetingStatus.MEETING_STATUS_INMEETING, 0);
 			return SDKError.SDKERR_SUCCESS;
 		}
 	}

@@ -29,18 +29,18 @@ namespace ZoomProject.Tests
             IMeetingExternalSecureKeyHandler handler = null;
             service.onMeetingSecureKeyNotification += (k, len, h) => { key = k; handler = h; seen.Add($"key {len}"); };
 
-            Module1.jva(null, ZOOMSDK.MeetingStatus.MEETING_STATUS_INMEETING, 7);
-            Module1.jvb(null, (ZOOMSDK.StatisticsWarningType)2);
+            Module1.OnMeetingStatusChanged(null, ZOOMSDK.MeetingStatus.MEETING_STATUS_INMEETING, 7);
+            Module1.OnMeetingStatisticsWarning(null, (ZOOMSDK.StatisticsWarningType)2);
             sbyte* native = stackalloc sbyte[] { 1, 2, 3 };
             int nativeHandler;
-            Module1.jvc(null, native, 3, (ZOOMSDK.IMeetingExternalSecureKeyHandler*)&nativeHandler);
+            Module1.OnMeetingSecureKey(null, native, 3, (ZOOMSDK.IMeetingExternalSecureKeyHandler*)&nativeHandler);
             native[0] = 9;
 
             Assert.Equal(new[] { "MEETING_STATUS_INMEETING/7", "warning 2", "key 3" }, seen);
             Assert.Equal(new byte[] { 1, 2, 3 }, key);
             Assert.Equal((IntPtr)(&nativeHandler), ((IMeetingExternalSecureKeyHandlerImpl)handler).NativePointer);
 
-            Module1.jvc(null, native, 0, null);
+            Module1.OnMeetingSecureKey(null, native, 0, null);
             Assert.Null(key);
             Assert.Null(handler);
         }
@@ -54,7 +54,7 @@ namespace ZoomProject.Tests
             // the tuple whose handler pointer sits 4 bytes in.
             byte* node = stackalloc byte[24];
             int handler;
-            *(delegate*<MeetingEventHandler*, ZOOMSDK.MeetingStatus, int, void>*)(node + 4) = &Module1.jva;
+            *(delegate*<MeetingEventHandler*, ZOOMSDK.MeetingStatus, int, void>*)(node + 4) = &Module1.OnMeetingStatusChanged;
             *(void**)(node + 12) = &handler;
             var status = ZOOMSDK.MeetingStatus.MEETING_STATUS_CONNECTING;
             int code = 3;
@@ -71,7 +71,7 @@ namespace ZoomProject.Tests
             CMeetingAudioControllerDotNetWrap.Instance.onUserActiveAudioChange += list => ids = list;
             uint* list = stackalloc uint[] { 2, 16778240, 16779264 };
 
-            Module1.grj(null, (ZOOMSDK.bm*)list);
+            Module1.OnUserActiveAudioChange(null, (ZOOMSDK.bm*)list);
 
             Assert.Equal(new uint[] { 16778240, 16779264 }, ids);
         }
@@ -85,9 +85,9 @@ namespace ZoomProject.Tests
             fixed (char* room = "room-1")
             fixed (char* empty = "")
             {
-                Module1.gzd(null, room);
-                Module1.gzd(null, empty);
-                Module1.gzd(null, null);
+                Module1.OnBreakoutRoomsStarted(null, room);
+                Module1.OnBreakoutRoomsStarted(null, empty);
+                Module1.OnBreakoutRoomsStarted(null, null);
             }
 
             Assert.Equal(new[] { "room-1", "", null }, ids);
@@ -102,8 +102,8 @@ namespace ZoomProject.Tests
 
             fixed (char* content = "hello")
             {
-                Module1.hcy(null, (ZOOMSDK.IChatMsgInfo*)&nativeMessage, content);
-                Module1.hcy(null, null, content);
+                Module1.OnChatMsg(null, (ZOOMSDK.IChatMsgInfo*)&nativeMessage, content);
+                Module1.OnChatMsg(null, null, content);
             }
 
             var message = Assert.Single(messages);
@@ -118,8 +118,8 @@ namespace ZoomProject.Tests
             video.onUserVideoStatusChange += (user, status) => seen.Add($"video {user} {(int)status}");
             video.onSpotlightVideoChangeNotification += (on, user) => seen.Add($"spotlight {on} {user}");
 
-            Module1.kxt(null, 42, (ZOOMSDK.VideoStatus)1);
-            Module1.kxu(null, true, 43);
+            Module1.OnUserVideoStatusChange(null, 42, (ZOOMSDK.VideoStatus)1);
+            Module1.OnSpotlightVideoChange(null, true, 43);
 
             Assert.Equal(new[] { "video 42 1", "spotlight True 43" }, seen);
         }
@@ -132,8 +132,8 @@ namespace ZoomProject.Tests
             room.onWatingRoomUserJoin += user => seen.Add($"join {user}");
             room.onWatingRoomUserLeft += user => seen.Add($"left {user}");
 
-            Module1.lej(null, 5);
-            Module1.lek(null, 6);
+            Module1.OnWaitingRoomUserJoin(null, 5);
+            Module1.OnWaitingRoomUserLeft(null, 6);
 
             Assert.Equal(new[] { "join 5", "left 6" }, seen);
         }
@@ -148,8 +148,8 @@ namespace ZoomProject.Tests
             service.onScheduleOrEditMeeting += (result, id) => results.Add($"schedule {(int)result} {id}");
             ulong* list = stackalloc ulong[] { 2, 9876543210, 1 };
 
-            Module1.liq(null, (ZOOMSDK.PremeetingAPIResult)0, (ZOOMSDK.bp*)list);
-            Module1.lir(null, (ZOOMSDK.PremeetingAPIResult)1, ulong.MaxValue);
+            Module1.OnListMeeting(null, (ZOOMSDK.PremeetingAPIResult)0, (ZOOMSDK.bp*)list);
+            Module1.OnScheduleOrEditMeeting(null, (ZOOMSDK.PremeetingAPIResult)1, ulong.MaxValue);
 
             Assert.Equal(new ulong[] { 9876543210, 1 }, meetings);
             Assert.Equal(new[] { "list 0", $"schedule 1 {ulong.MaxValue}" }, results);
@@ -163,13 +163,13 @@ namespace ZoomProject.Tests
             service.onMeetingStatusChanged += (s, r) => calls++;
             CZoomSDKeDotNetWrap.Instance.CleanUp();
 
-            Module1.jva(null, ZOOMSDK.MeetingStatus.MEETING_STATUS_CONNECTING, 0);
-            Module1.grj(null, null);
-            Module1.gzd(null, null);
-            Module1.hcy(null, null, null);
-            Module1.kxt(null, 1, 0);
-            Module1.lej(null, 1);
-            Module1.liq(null, 0, null);
+            Module1.OnMeetingStatusChanged(null, ZOOMSDK.MeetingStatus.MEETING_STATUS_CONNECTING, 0);
+            Module1.OnUserActiveAudioChange(null, null);
+            Module1.OnBreakoutRoomsStarted(null, null);
+            Module1.OnChatMsg(null, null, null);
+            Module1.OnUserVideoStatusChange(null, 1, 0);
+            Module1.OnWaitingRoomUserJoin(null, 1);
+            Module1.OnListMeeting(null, 0, null);
 
             Assert.Equal(0, calls);
             Assert.Null(CMeetingServiceDotNetWrap.Instance);

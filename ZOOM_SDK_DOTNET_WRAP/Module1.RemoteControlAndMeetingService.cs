@@ -130,7 +130,7 @@ internal partial class Module1
 	/// copies exactly len bytes, so a len of 16 gives a 16-byte array. The managed copy stays valid
 	/// after the native buffer goes away.
 	/// </summary>
-	internal static unsafe byte[] jut(sbyte *buf, int len) {
+	internal static unsafe byte[] ToManagedBytes(sbyte *buf, int len) {
 		if (buf != null && 0 < len) {
 			
 byte[] r = new byte[len];
@@ -219,10 +219,10 @@ if (pInfo != null)
 
 			pHandler2 = new IMeetingExternalSecureKeyHandlerImpl(pHandler);
 			}
-			// len is passed through unchanged even when jut returned null, so a len of 0 arrives
-			// with a null key array. A native handler that is null arrives as a null managed
+			// len is passed through unchanged even when ToManagedBytes returned null, so a len of 0
+			// arrives with a null key array. A native handler that is null arrives as a null managed
 			// handler.
-			CMeetingServiceDotNetWrap.Instance.ProcMeetingSecureKeyNotification(jut(key, len), len, pHandler2);
+			CMeetingServiceDotNetWrap.Instance.ProcMeetingSecureKeyNotification(ToManagedBytes(key, len), len, pHandler2);
 		}
 	}
 

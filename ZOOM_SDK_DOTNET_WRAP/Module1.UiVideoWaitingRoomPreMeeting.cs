@@ -1156,10 +1156,10 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Converts a native Unix timestamp into a managed DateTime. It is the inverse of lhq for
-    /// whole-second UTC values.
+    /// Converts a native Unix timestamp into a managed DateTime. It is the inverse of ToUnixSeconds
+    /// for whole-second UTC values.
     /// </summary>
-    internal static System.DateTime lhp(long date)
+    internal static System.DateTime FromUnixSeconds(long date)
     {
         System.DateTime start = new System.DateTime(1970, 1, 1, 0, 0, 0, System.DateTimeKind.Utc);
         // Input is whole seconds since the Unix epoch, read as UTC. For example, 86400 gives
@@ -1169,11 +1169,11 @@ internal partial class Module1
         return start.AddSeconds(date);
     }
 
-    internal static long lhq(System.DateTime date)
+    internal static long ToUnixSeconds(System.DateTime date)
     {
-        // This epoch has DateTimeKind.Unspecified, unlike the Utc one in lhp. DateTime subtraction
-        // ignores Kind, so the difference still counts from the UTC epoch as long as the left side
-        // is already UTC.
+        // This epoch has DateTimeKind.Unspecified, unlike the Utc one in FromUnixSeconds. DateTime
+        // subtraction ignores Kind, so the difference still counts from the UTC epoch as long as the
+        // left side is already UTC.
         System.DateTime start = new System.DateTime(1970, 1, 1);
         // ToUniversalTime leaves Utc values as they are. It converts Local and Unspecified values
         // from the machine's time zone, so the same unmarked wall-clock value gives different

@@ -11,10 +11,10 @@ namespace ZoomProject.Tests
         {
             sbyte* key = stackalloc sbyte[] { 4, 5 };
 
-            Assert.Null(Module1.jut(null, 2));
-            Assert.Null(Module1.jut(key, 0));
-            Assert.Null(Module1.jut(key, -1));
-            Assert.Equal(new byte[] { 4 }, Module1.jut(key, 1));
+            Assert.Null(Module1.ToManagedBytes(null, 2));
+            Assert.Null(Module1.ToManagedBytes(key, 0));
+            Assert.Null(Module1.ToManagedBytes(key, -1));
+            Assert.Equal(new byte[] { 4 }, Module1.ToManagedBytes(key, 1));
         }
 
         [Fact]
@@ -23,12 +23,12 @@ namespace ZoomProject.Tests
             DateTime day = Module1.hcw(86400);
             Assert.Equal(new DateTime(1970, 1, 2, 0, 0, 0, DateTimeKind.Utc), day);
             Assert.Equal(DateTimeKind.Utc, day.Kind);
-            Assert.Equal(new DateTime(1969, 12, 31, 23, 59, 59, DateTimeKind.Utc), Module1.lhp(-1));
+            Assert.Equal(new DateTime(1969, 12, 31, 23, 59, 59, DateTimeKind.Utc), Module1.FromUnixSeconds(-1));
 
             DateTime epoch = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
-            Assert.Equal(1700000000L, Module1.lhq(Module1.lhp(1700000000)));
-            Assert.Equal(90L, Module1.lhq(epoch.AddSeconds(90.9)));
-            Assert.Equal(0L, Module1.lhq(epoch.AddSeconds(-0.5)));
+            Assert.Equal(1700000000L, Module1.ToUnixSeconds(Module1.FromUnixSeconds(1700000000)));
+            Assert.Equal(90L, Module1.ToUnixSeconds(epoch.AddSeconds(90.9)));
+            Assert.Equal(0L, Module1.ToUnixSeconds(epoch.AddSeconds(-0.5)));
         }
 
         [Fact]
